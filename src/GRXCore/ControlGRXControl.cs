@@ -213,7 +213,6 @@ namespace PelviRel
         private Button buttonGetPhoto;
         private Button buttonOpenDoor;
 
-        public static CultureInfo mCultureInfo;
         public Scanner mScanner = null;
         public Thread mThread = null;
         public Button[] mButtonReaders = null;

@@ -373,7 +373,8 @@ namespace PelviRel
 		{
 			if (!CheckCardNumber(comboBoxCardNumber.Text)) return;
 
-			mScanner.Send("getcard " + comboBoxCardNumber.Text);
+			mScanner.Send("getcard " + ((comboBoxCardNumber.BackColor == SystemColors.Window) ?
+					comboBoxCardNumber.Text : long.Parse(comboBoxCardNumber.Text).ToString("X")));
 			SetCard();
 
 			AddCardName(comboBoxCardNumber.Text);
@@ -439,7 +440,8 @@ namespace PelviRel
 			if (MessageBox.Show(this, "Czy na pewno chcesz usunąć kartę?", "Karta",
 					MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
 
-			mScanner.Send("removecard " + comboBoxCardNumber.Text);
+			mScanner.Send("removecard " + ((comboBoxCardNumber.BackColor == SystemColors.Window) ?
+					comboBoxCardNumber.Text : long.Parse(comboBoxCardNumber.Text).ToString("X")));
 			comboBoxCardNumber.Items.Remove(comboBoxCardNumber.Text);
 		}
 

@@ -176,10 +176,10 @@ namespace PelviRel
                     MessageBox.Show(this, "Nieprawidłowy plik z aktualizacją!", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                 {
-                    this.Enabled = false;
+                    Block();
 
                     mThread = new Thread(new ParameterizedThreadStart(Update));
-                    mThread.Start(new string[] { "update", openFileDialog.FileName });
+                    mThread.Start(openFileDialog.FileName);
                 }
             }
         }
