@@ -345,7 +345,8 @@ namespace GRXDevice
 
         private IEnumerable<KeyValuePair<string, string[]>> CardsOf(string readers)
         {
-            int[] list = readers == "" ? Enumerable.Range(0, 6).ToArray() : Readers(readers);
+            if (readers == "") return mCards;
+            int[] list = Readers(readers);
             return mCards.Where(card => list.Any(reader => card.Value[reader] != "0"));
         }
 

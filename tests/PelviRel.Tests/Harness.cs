@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -22,6 +23,7 @@ namespace PelviRel.Tests
         public readonly List<string> mMessages = new List<string>();
         private readonly Queue<Action<Form>> mAnswers = new Queue<Action<Form>>();
         private readonly System.Windows.Forms.Timer mTimer = new System.Windows.Forms.Timer();
+        private readonly string mFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 
         public Harness(int device = 0)
         {
@@ -31,6 +33,8 @@ namespace PelviRel.Tests
             mTimer.Start();
             mForm.Show();
             Connect("127.0.0.1", device);
+            foreach (FieldInfo field in Control.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (field.GetValue(Control) is FileDialog dialog) dialog.InitialDirectory = mFolder;
         }
 
         public TabControl Tabs { get { return (TabControl)Field(mForm, "tabControlConnections"); } }
@@ -49,6 +53,14 @@ namespace PelviRel.Tests
         public string Device(string command)
         {
             return string.Join("\r\n", mDevice.Execute(command));
+        }
+
+        // A path in this test's own folder; the file is written when content is given.
+        public string File(string name, byte[] content = null)
+        {
+            string path = Path.Combine(mFolder, name);
+            if (content != null) System.IO.File.WriteAllBytes(path, content);
+            return path;
         }
 
         public T Get<T>(string name)
@@ -72,9 +84,11 @@ namespace PelviRel.Tests
             ((ToolStripMenuItem)Field(Control, item)).PerformClick();
         }
 
-        public void Call(string method)
+        // Calls a handler (with an empty sender and EventArgs) or a method without parameters.
+        public void Call(string name)
         {
-            Control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Control, new object[] { null, EventArgs.Empty });
+            MethodInfo method = Control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            method.Invoke(Control, method.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
         }
 
         // The answer to the next dialog: a MessageBox's button, or a file chosen in a file dialog.
@@ -93,7 +107,7 @@ namespace PelviRel.Tests
             {
                 object dialog = Field(form, "owner");
                 ((ComboBox)Field(dialog, "fileNameComboBox")).Text = fileName;
-                ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                form.BeginInvoke(new Action(((Button)Field(dialog, "openSaveButton")).PerformClick));
             });
         }
 
@@ -104,17 +118,16 @@ namespace PelviRel.Tests
 
         private void Answer(object sender, EventArgs e)
         {
-            foreach (Form form in Application.OpenForms)
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(open => open.Modal);
+            if (form == null) return;
+            if (mAnswers.Count > 0)
+                mAnswers.Dequeue()(form);
+            else if (form.GetType().Name == "MessageBoxForm")
             {
-                if (!form.Modal) continue;
-                if (mAnswers.Count > 0) mAnswers.Dequeue()(form);
-                else if (form.GetType().Name == "MessageBoxForm")
-                {
-                    mMessages.Add((string)Field(form, "msgbox_text"));
-                    form.DialogResult = DialogResult.OK;
-                }
-                return;
+                mMessages.Add((string)Field(form, "msgbox_text"));
+                form.DialogResult = DialogResult.OK;
             }
+            else form.DialogResult = DialogResult.Cancel;
         }
 
         // Lets a job's worker thread finish, and the console take what it printed.
@@ -152,6 +165,7 @@ namespace PelviRel.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
             mDevice.Stop();
+            Directory.Delete(mFolder, true);
         }
     }
 }
