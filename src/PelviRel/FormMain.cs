@@ -123,7 +123,7 @@ namespace PelviRel
             // FormMain
             // 
             this.AcceptButton = this.buttonConnect;
-            this.ClientSize = new System.Drawing.Size(716, 520);
+            this.ClientSize = new System.Drawing.Size(716, 560);
             this.Controls.Add(this.tabControlConnections);
             this.Controls.Add(this.panelConnect);
             this.Name = "FormMain";
