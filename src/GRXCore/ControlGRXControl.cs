@@ -232,6 +232,7 @@ namespace PelviRel
             // Default values
             mScanner = scanner;
             mScanner.SetConsole(textBoxConsole);
+            textBoxConsole.ContextMenu = null;
             buttonReader1.BackColor = Color.LimeGreen;
             buttonTimeZoneReader1.BackColor = Color.LimeGreen;
             buttonTimeZoneDay2.BackColor = Color.Turquoise;

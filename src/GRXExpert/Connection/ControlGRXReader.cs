@@ -60,6 +60,7 @@ namespace PelviRel
         
             mScanner = scanner;
             mScanner.SetConsole(textBoxConsole);
+            textBoxConsole.ContextMenu = null;
         }
 
         private void buttonGetDateTime_Click(object sender, EventArgs e)
