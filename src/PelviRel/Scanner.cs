@@ -60,6 +60,7 @@ namespace PelviRel
             mWriter.AutoFlush = true;
             mConnected = true;
             mSustain = DateTime.Now;
+            if (mPage != null) SetPageInfo();
             return true;
         }
 

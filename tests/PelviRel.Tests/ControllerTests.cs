@@ -38,6 +38,8 @@ namespace PelviRel.Tests
             mHarness.Click("buttonVersion");
             Assert.Contains("GRXControl v.1.0", Console);
 
+            // Mono's TextBox keeps a menu of its own here, shown on right-click in place of the designer's.
+            Assert.Null(Harness.Field(Get<TextBox>("textBoxConsole"), "context_menu"));
             mHarness.Menu("menuItemClear");
             Assert.Equal("", Console);
 
@@ -70,12 +72,15 @@ namespace PelviRel.Tests
 
             mHarness.Click("buttonVersion");
             Assert.True(mHarness.Scanner.mConnected);
+            Assert.Equal("127.0.0.1", mHarness.Tabs.SelectedTab.Text);
             Assert.EndsWith("GRXControl v.1.0\r\n", Console);
 
             mHarness.Answer(DialogResult.Yes);
             mHarness.Click("buttonReboot");
             Assert.False(mHarness.Scanner.mConnected);
             Assert.Equal(new[] { "Czy na pewno chcesz zrestartować czytnik programowo?", "Czy na pewno chcesz zrestartować czytnik sprzętowo?" }, mHarness.mMessages);
+            mHarness.Click("buttonVersion");
+            Assert.Equal("", Device("log"));
         }
 
         [Fact]
@@ -241,13 +246,15 @@ namespace PelviRel.Tests
             Assert.Equal("t:7.5,a:0,c:1,o:1", Device("getreader 5"));
             Assert.NotEqual("t:7.5,a:0,c:1,o:1", Device("getreader 1"));
 
-            Device("setreader 5 t:2.0,a:1,c:0,o:0");
+            Device("setreader 5 t:2.0,a:0,c:0,o:1");
             mHarness.Press("buttonReader3", MouseButtons.Right);
+            Get<CheckBox>("checkBoxReaderAccessControl").Checked = true;
+            Get<CheckBox>("checkBoxReaderDoorOpen").Checked = false;
             mHarness.Click("buttonGetReader");
             Assert.Equal(2.0m, Get<NumericUpDown>("numericUpDownReaderDoorTime").Value);
-            Assert.True(Get<CheckBox>("checkBoxReaderAccessControl").Checked);
+            Assert.False(Get<CheckBox>("checkBoxReaderAccessControl").Checked);
             Assert.False(Get<CheckBox>("checkBoxReaderDoorControl").Checked);
-            Assert.False(Get<CheckBox>("checkBoxReaderDoorOpen").Checked);
+            Assert.True(Get<CheckBox>("checkBoxReaderDoorOpen").Checked);
 
             mHarness.Click("buttonOpenDoor");
             Assert.Equal("1", Device("geteventscount"));

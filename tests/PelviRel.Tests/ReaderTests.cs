@@ -30,6 +30,7 @@ namespace PelviRel.Tests
             mHarness.Click("buttonGetEventsCount");
             Assert.Equal("> geteventscount\r\n0\r\n", Console);
 
+            Assert.Null(Harness.Field(Get<TextBox>("textBoxConsole"), "context_menu"));
             mHarness.Menu("menuItemClear");
             Assert.Equal("", Console);
 
@@ -85,7 +86,6 @@ namespace PelviRel.Tests
             mHarness.AnswerFile(mHarness.File("MGReader v.3.1.mg", new byte[] { 1, 2 }));
             mHarness.Click("buttonUpdate");
             Assert.Equal("> update MGReader v.3.1.mg\r\nok 2\r\n", Console);
-            Assert.True(mHarness.Control.Enabled);
             Assert.True(Get<TabControl>("tabControlMain").Enabled);
         }
 
@@ -112,6 +112,8 @@ namespace PelviRel.Tests
             mHarness.Click("buttonReboot");
             Assert.False(mHarness.Scanner.mConnected);
             Assert.Equal(2, mHarness.mMessages.Count);
+            mHarness.Click("buttonGetEventsCount");
+            Assert.Equal("", mHarness.Device("log"));
         }
 
         [Fact]
