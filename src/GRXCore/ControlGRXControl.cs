@@ -399,7 +399,7 @@ namespace PelviRel
             if (openFileDialogUpdate.ShowDialog(this) == DialogResult.OK) {
                 string fileName = Path.GetFileNameWithoutExtension(Path.GetFileName(openFileDialogUpdate.FileName));
                 int index = fileName.IndexOf("v.");
-                if (index == -1 || fileName.Substring(index) == "" || fileName.IndexOf("GRXControl") == -1 && fileName.IndexOf("GRXUtility") == -1) {
+                if (index == -1 || fileName.Substring(index + 2) == "" || fileName.IndexOf("GRXControl") == -1 && fileName.IndexOf("GRXUtility") == -1) {
                     MessageBox.Show(this, "Nieprawidłowy plik z aktualizacją!", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

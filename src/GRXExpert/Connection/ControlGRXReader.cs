@@ -173,7 +173,7 @@ namespace PelviRel
                 string fileName = System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetFileName(openFileDialog.FileName));
 
                 int i = fileName.IndexOf("v.");
-                if (i == -1 || fileName.Substring(i) == "" || fileName.IndexOf("MGReader") == -1)
+                if (i == -1 || fileName.Substring(i + 2) == "" || fileName.IndexOf("MGReader") == -1)
                     MessageBox.Show(this, "Nieprawidłowy plik z aktualizacją!", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                 {
