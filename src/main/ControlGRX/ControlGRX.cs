@@ -2814,7 +2814,7 @@ namespace PelviRel
             // 
             // saveFileDialogBackup
             // 
-            this.saveFileDialogBackup.DefaultExt = "dat";
+            this.saveFileDialogBackup.DefaultExt = "bak";
             this.saveFileDialogBackup.Filter = "Backup|*.bak|Wszystkie pliki|*.*";
             this.saveFileDialogBackup.Title = "Backup";
             // 
