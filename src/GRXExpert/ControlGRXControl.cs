@@ -137,7 +137,7 @@ namespace PelviRel
 
         private void textBoxCardCode_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-                if (!Char.IsDigit(e.KeyChar)) e.Handled = true;
+                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '\b') e.Handled = true;
         }
 
         private void buttonGetPhoto_Click(System.Object sender, System.EventArgs e)
