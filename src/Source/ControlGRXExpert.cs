@@ -102,6 +102,7 @@ namespace PelviRel
 
 		public void SetTimeZoneClear()
 		{
+			foreach (ControlTimeZone tz in mTimeZones) tz.Dispose();
 			mTimeZones.Clear();
 			panelTimeZone.Controls.Clear();
 			panelTimeZone.Controls.Add(buttonTimeZoneAdd);
@@ -616,6 +617,7 @@ namespace PelviRel
 		
 		public void SetTimeZoneCardsClear()
 		{
+			foreach (ControlTimeZone tz in mTimeZoneCards) tz.Dispose();
 			mTimeZoneCards.Clear();
 			panelTimeZoneCards.Controls.Clear();
 			panelTimeZoneCards.Controls.Add(buttonTimeZoneCardsAdd);
