@@ -555,10 +555,10 @@ namespace PelviRel
             foreach (Button button in mButtonTimeZoneReaders)
                 if (button.BackColor == Color.LimeGreen) {
                     count++;
-                    foreach (Button button2 in mButtonTimeZoneDays)
-                        if (button2.BackColor == Color.Turquoise) {
+                    foreach (Button buttonDay in mButtonTimeZoneDays)
+                        if (buttonDay.BackColor == Color.Turquoise) {
                             ++days;
-                            mScanner.Send("gettimezone " + button.Text + " " + button2.Tag.ToString());
+                            mScanner.Send("gettimezone " + button.Text + " " + buttonDay.Tag.ToString());
                         }
                 }
             if (count == 1 && days == 1) SetTimeZone(); else SetTimeZoneClear();
