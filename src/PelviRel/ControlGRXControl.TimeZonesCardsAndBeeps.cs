@@ -523,8 +523,7 @@ namespace PelviRel
 
 		private bool IsCharAllowed(char c)
 		{
-			string allowed = Scanner.mCharacters;
-			foreach (char a in allowed) if (c == a) return true;
+			foreach (char a in Scanner.mCharacters) if (c == a) return true;
 			return false;
 		}
 
